@@ -1,0 +1,70 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic.CompilerServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Configuration;
+using System;
+using System.Diagnostics;
+using System.Threading;
+using Microsoft.VisualBasic;
+
+namespace Dateianalyse.My
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.4.0.0")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	internal sealed class MySettings : ApplicationSettingsBase
+	{
+		
+		private static bool addedHandler;
+		
+		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		[DebuggerNonUserCode()]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		private static void AutoSaveSettings(object sender, EventArgs e)
+		{
+			if (MyProject.Application.SaveMySettingsOnExit)
+			{
+				MySettingsProperty.Settings.Save();
+			}
+		}
+
+        public MySettings()
+		{
+		}
+	
+		public static MySettings Default
+		{
+			
+			get
+			{
+				
+				if (!addedHandler)
+				{
+					object obj = addedHandlerLockObject;
+					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+					bool lockTaken = false;
+					try
+					{
+						Monitor.Enter(obj, ref lockTaken);
+						if (!addedHandler)
+						{
+							MyProject.Application.Shutdown += AutoSaveSettings;
+							addedHandler = true;
+						}
+					}
+					finally
+					{
+						if (lockTaken)
+						{
+							Monitor.Exit(obj);
+						}
+					}
+				}
+				return defaultInstance;
+			}
+		}
+
+        private static MySettings defaultInstance = (MySettings)(SettingsBase.Synchronized(new MySettings()));
+    }
+	
+}
