@@ -21,3 +21,4 @@ using System.Reflection;
 //      Revision
 //
 [assembly: AssemblyVersion("1.0.0.0")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Dateianalyse.Tests")]

@@ -5,6 +5,19 @@ namespace Dateianalyse.My {
     
     
     /// <summary>
+    /// The class behind My.Computer.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal partial class MyComputer : global::Microsoft.VisualBasic.Devices.Computer {
+        
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public MyComputer() {
+        }
+    }
+    
+    /// <summary>
     /// Provides access to the startup form, the application context, 
     /// information about the user and computer, application events, 
     /// and other information related to your application.

@@ -11,6 +11,17 @@ namespace Dateianalyse.My {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public MyApplication() {
         }
+        
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        protected override void OnCreateMainForm() {
+            this.MainForm = MyProject.Forms.Frm_Start;
+        }
+        
+        [global::System.STAThreadAttribute()]
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        internal static void Main(string[] args) {
+            MyProject.Application.Run(args);
+        }
     }
 }
 #pragma warning restore 1591

@@ -67,4 +67,20 @@ namespace Dateianalyse.My
         private static MySettings defaultInstance = (MySettings)(SettingsBase.Synchronized(new MySettings()));
     }
 	
+	[StandardModule()]
+	[HideModuleName()]
+	[DebuggerNonUserCode()]
+	[CompilerGenerated()]
+	internal sealed class MySettingsProperty
+	{
+		[System.ComponentModel.Design.HelpKeyword("My.Settings")]
+		internal static MySettings Settings
+		{
+			get
+			{
+				return MySettings.Default;
+			}
+		}
+	}
+	
 }
