@@ -88,9 +88,13 @@ namespace Dateianalyse.Tests
 		}
 
 		[Fact]
-		public void DateienAuslesen_LeereEingabe_MeldetFehlerUndSchreibtNichts()
+		public void DateienAuslesen_FehlerhafteEingaben_MeldenFehlerUndSchreibenNichts()
 		{
 			Assert.Equal("Das Verzeichnis scheint fehlerhaft zu sein.", Auslesen("250", ""));
+			Assert.False(File.Exists(ergebnisDatei));
+
+			NeueDatei("a.txt");
+			Assert.Equal("Die Länge scheint fehlerhaft zu sein.", Auslesen("", wurzel));
 			Assert.False(File.Exists(ergebnisDatei));
 		}
 

@@ -16,6 +16,12 @@ namespace Dateianalyse
 		
 		private void Button1_Click(object sender, EventArgs e)
 		{
+			// A threshold that is not a number is rejected before a folder is asked for.
+			if (!Information.IsNumeric(TextBox3.Text))
+			{
+				System.Windows.Forms.MessageBox.Show("Die Länge scheint fehlerhaft zu sein.");
+				return;
+			}
 			string eingabe = Interaction.InputBox("Bitte Verzeichnis eingeben:", "", "C:\\");
 			if (string.IsNullOrWhiteSpace(eingabe))
 			{
@@ -23,11 +29,11 @@ namespace Dateianalyse
 				return;
 			}
 			// A relative entry is resolved against the current directory. A result shorter than a
-			// drive root such as "C:\" is rejected.
+			// drive root such as "C:\", or a folder that doesn't exist, is rejected.
 			string verzeichnis = new DirectoryInfo(eingabe).FullName;
 			
 			
-			if (Strings.Len(verzeichnis) < 3)
+			if (Strings.Len(verzeichnis) < 3 || !Directory.Exists(verzeichnis))
 			{
 				System.Windows.Forms.MessageBox.Show("Das Verzeichnis scheint fehlerhaft zu sein.");
 				return;
@@ -48,8 +54,7 @@ namespace Dateianalyse
 				zähler++;
 				
 				// A path is written when its length is equal to or above the threshold, so with
-				// 250 a path of exactly 250 characters is included. The threshold text must parse
-				// as a number.
+				// 250 a path of exactly 250 characters is included.
 				if (Strings.Len(arrayList.Current) >= Conversions.ToDouble(TextBox3.Text))
 				{
 					csv_String = csv_String + arrayList.Current + ";" + Conversions.ToString(Strings.Len(arrayList.Current)) + "\r\n";
