@@ -47,17 +47,16 @@ namespace Dateianalyse
 			long zähler = 0;
 			TextBox1.Text = "-";
 			TextBox1.Update();
-            var arrayList = alleDateien.GetEnumerator();
-			while (arrayList.MoveNext())
+			foreach (string datei in alleDateien)
 			{
                 
 				zähler++;
 				
 				// A path is written when its length is equal to or above the threshold, so with
 				// 250 a path of exactly 250 characters is included.
-				if (Strings.Len(arrayList.Current) >= Conversions.ToDouble(TextBox3.Text))
+				if (Strings.Len(datei) >= Conversions.ToDouble(TextBox3.Text))
 				{
-					csv_String = csv_String + arrayList.Current + ";" + Conversions.ToString(Strings.Len(arrayList.Current)) + "\r\n";
+					csv_String = csv_String + datei + ";" + Conversions.ToString(Strings.Len(datei)) + "\r\n";
 				}
 				
 				TextBox2.Text = Conversions.ToString(zähler);
@@ -67,9 +66,9 @@ namespace Dateianalyse
 			string filePath = AppDomain.CurrentDomain.BaseDirectory + "Dateien.txt";
 			
 			// An existing Dateien.txt is overwritten.
-			StreamWriter sr = new StreamWriter(filePath);
-			sr.Write(csv_String);
-			sr.Close();
+			StreamWriter sw = new StreamWriter(filePath);
+			sw.Write(csv_String);
+			sw.Close();
 			System.Windows.Forms.MessageBox.Show("Ergebnis wurde in die Datei " + filePath + " gespeichert.");
 			
 
@@ -91,9 +90,9 @@ namespace Dateianalyse
 			{
 				string[] dateien = System.IO.Directory.GetFiles(Root);
 				string[] ordner = System.IO.Directory.GetDirectories(Root);
-				foreach (string files in dateien)
+				foreach (string datei in dateien)
 				{
-					FileArray.Add(files.ToString());
+					FileArray.Add(datei);
 					explorerItems++;
 					// This writes to the default form instance. explorerItems is local to each
 					// call, so the display shows the count of files and subfolders in the folder
@@ -103,16 +102,16 @@ namespace Dateianalyse
 				}
 				if (SubFolders)
 				{
-					foreach (string subFolders in ordner)
+					foreach (string unterordner in ordner)
 					{
-						SeekFiles(subFolders, ref FileArray, SubFolders);
+						SeekFiles(unterordner, ref FileArray, SubFolders);
 						explorerItems++;
 						My.MyProject.Forms.Frm_Start.TextBox1.Text = Conversions.ToString(explorerItems);
 						My.MyProject.Forms.Frm_Start.TextBox1.Update();
 					}
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{}
 			}
 		private void TextBox3_TextChanged(object sender, EventArgs e)
