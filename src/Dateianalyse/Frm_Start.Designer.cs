@@ -142,15 +142,12 @@ namespace Dateianalyse
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value_Click = Button1_Click;
-				System.Windows.Forms.Button tmp_Button1 = _Button1;
-				if ((tmp_Button1 != null)) {
-					tmp_Button1.Click -= value_Click;
+				if (_Button1 != null) {
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
-				tmp_Button1 = _Button1;
-				if ((tmp_Button1 != null)) {
-					tmp_Button1.Click += value_Click;
+				if (_Button1 != null) {
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -231,15 +228,12 @@ namespace Dateianalyse
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value_TextChanged = TextBox3_TextChanged;
-				System.Windows.Forms.TextBox tmp_TextBox3 = _TextBox3;
-				if ((tmp_TextBox3 != null)) {
-					tmp_TextBox3.TextChanged -= value_TextChanged;
+				if (_TextBox3 != null) {
+					_TextBox3.TextChanged -= TextBox3_TextChanged;
 				}
 				_TextBox3 = value;
-				tmp_TextBox3 = _TextBox3;
-				if ((tmp_TextBox3 != null)) {
-					tmp_TextBox3.TextChanged += value_TextChanged;
+				if (_TextBox3 != null) {
+					_TextBox3.TextChanged += TextBox3_TextChanged;
 				}
 			}
 		}
