@@ -131,7 +131,7 @@ namespace Dateianalyse.My {
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -171,7 +171,7 @@ namespace Dateianalyse.My {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override bool Equals(object o) {
-                return base.Equals(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Configuration;
 using System;
 using System.Diagnostics;
-using System.Threading;
 using Microsoft.VisualBasic;
 
 namespace Dateianalyse.My
@@ -17,7 +16,7 @@ namespace Dateianalyse.My
 		
 		private static bool addedHandler;
 		
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 		[DebuggerNonUserCode()]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		private static void AutoSaveSettings(object sender, EventArgs e)
@@ -40,23 +39,12 @@ namespace Dateianalyse.My
 				
 				if (!addedHandler)
 				{
-					object obj = addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					bool lockTaken = false;
-					try
+					lock (addedHandlerLockObject)
 					{
-						Monitor.Enter(obj, ref lockTaken);
 						if (!addedHandler)
 						{
 							MyProject.Application.Shutdown += AutoSaveSettings;
 							addedHandler = true;
-						}
-					}
-					finally
-					{
-						if (lockTaken)
-						{
-							Monitor.Exit(obj);
 						}
 					}
 				}
